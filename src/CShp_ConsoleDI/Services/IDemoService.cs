@@ -1,0 +1,7 @@
+namespace CShp_ConsoleDI.Services
+{
+    public interface IDemoService
+    {
+        public void ServicoDemo(int numero);
+    }
+}

@@ -1,0 +1,7 @@
+namespace CShp_ConsoleDI.Services
+{
+    public interface ITesteService
+    {
+        public void ServicoTeste();
+    }
+}
